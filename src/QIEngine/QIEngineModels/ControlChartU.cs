@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace QIEngineWrapper.Models
+{
+    public class ControlChartUInput
+    {
+        public IList<string> Measures { get; set; }
+        public string StandardDeviationFromCenterLine { get; set; }
+        public IList<string> SubgroupSizes { get; set; }
+    }
+}

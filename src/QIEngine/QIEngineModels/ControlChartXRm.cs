@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace QIEngineWrapper.Models
+{
+    public class ControlChartXRmInput
+    {
+        public IList<string> Measures { get; set; }
+        public string StandardDeviationFromCenterLine { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace QIEngineWrapper.Models
+{
+    public class ControlChartXbarRInput
+    {
+        public IList<string> Measures { get; set; }
+        public int StandardDeviationEstimateMode { get; set; }
+        public string StandardDeviationFromCenterLine { get; set; }
+        public string SubgroupSize { get; set; }
+        public int UseUBCForStandardDeviation { get; set; }
+    }
+}
