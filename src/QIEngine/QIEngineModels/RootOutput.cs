@@ -1,0 +1,6 @@
+namespace QIEngineWrapper.Models
+{
+    public class RootOutput
+    {
+    }
+}
