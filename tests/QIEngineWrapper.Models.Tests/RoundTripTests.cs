@@ -13,6 +13,7 @@ namespace QIEngineWrapper.Models.Tests
         static readonly JsonSerializerOptions WithoutNulls = new() { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull };
 
         [Theory]
+        [InlineData("ControlChartC")]
         [InlineData("ControlChartLaneyP")]
         [InlineData("ControlChartLaneyU")]
         [InlineData("ControlChartNP")]

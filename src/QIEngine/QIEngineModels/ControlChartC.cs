@@ -2,6 +2,12 @@ using System.Collections.Generic;
 
 namespace QIEngineWrapper.Models
 {
+    public class ControlChartCInput
+    {
+        public IList<string> Measures { get; set; }
+        public string StandardDeviationFromCenterLine { get; set; }
+    }
+
     public class ControlChartCOutputPoint
     {
         public string X { get; set; }
